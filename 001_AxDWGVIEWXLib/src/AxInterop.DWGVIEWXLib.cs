@@ -1714,4 +1714,88 @@ namespace AxDWGVIEWXLib
             }
         }
     }
+    
+    /// <summary>
+    /// Handler for AxDwgViewX.MouseDownEvent: the wrapper as sender and the sink call's values in e.
+    /// </summary>
+    public delegate void _DDwgViewXEvents_MouseDownEventHandler(object sender, _DDwgViewXEvents_MouseDownEvent e);
+    
+    /// <summary>
+    /// The four values of the control's MouseDown call, as the wrapper hands them to its handlers.
+    /// </summary>
+    public class _DDwgViewXEvents_MouseDownEvent
+    {
+        
+        public short button;
+        
+        public short shift;
+        
+        public int x;
+        
+        public int y;
+        
+        public _DDwgViewXEvents_MouseDownEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+    
+    /// <summary>
+    /// Handler for AxDwgViewX.MouseUpEvent: the wrapper as sender and the sink call's values in e.
+    /// </summary>
+    public delegate void _DDwgViewXEvents_MouseUpEventHandler(object sender, _DDwgViewXEvents_MouseUpEvent e);
+    
+    /// <summary>
+    /// The four values of the control's MouseUp call, as the wrapper hands them to its handlers.
+    /// </summary>
+    public class _DDwgViewXEvents_MouseUpEvent
+    {
+        
+        public short button;
+        
+        public short shift;
+        
+        public int x;
+        
+        public int y;
+        
+        public _DDwgViewXEvents_MouseUpEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+    
+    /// <summary>
+    /// The event sink that CreateSink connects to the control: each call of _DDwgViewXEvents is
+    /// wrapped in its event object and raised on the wrapper, with the wrapper as sender.
+    /// </summary>
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public class AxDwgViewXEventMulticaster : DWGVIEWXLib._DDwgViewXEvents
+    {
+        
+        private AxDwgViewX parent;
+        
+        public AxDwgViewXEventMulticaster(AxDwgViewX parent)
+        {
+            this.parent = parent;
+        }
+        
+        public virtual void MouseDown(short button, short shift, int x, int y)
+        {
+            _DDwgViewXEvents_MouseDownEvent mousedownEvent = new _DDwgViewXEvents_MouseDownEvent(button, shift, x, y);
+            this.parent.RaiseOnMouseDownEvent(this.parent, mousedownEvent);
+        }
+        
+        public virtual void MouseUp(short button, short shift, int x, int y)
+        {
+            _DDwgViewXEvents_MouseUpEvent mouseupEvent = new _DDwgViewXEvents_MouseUpEvent(button, shift, x, y);
+            this.parent.RaiseOnMouseUpEvent(this.parent, mouseupEvent);
+        }
+    }
 }

@@ -14,6 +14,268 @@ namespace DWGVIEWXLib
     [ComImport, Guid("AC53EFE4-94A7-47E6-BBFC-E9B9CF322299"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("DWGVIEWXLib._DDwgViewXEvents\0\0")]
     public class DwgViewXClass : _DDwgViewX, DwgViewX, _DDwgViewXEvents_Event
     {
+        [DispId(1)]
+        public virtual extern string DrawingFile
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(2)]
+        public virtual extern string FontPath
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(3)]
+        public virtual extern bool ShowToobar
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(4)]
+        public virtual extern bool EnableContextMenu
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(5)]
+        public virtual extern bool ShowLayoutBar
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(6)]
+        public virtual extern short Background
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(7)]
+        public virtual extern bool bExposeMouseEvent
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(8)]
+        public virtual extern bool bRealTimePan
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(9)]
+        public virtual extern bool PrintNoWindow
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0xa)]
+        public virtual extern bool PrintBlackAndWhite
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0xb)]
+        public virtual extern double PrintScale
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0xc)]
+        public virtual extern short PrintScaleType
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0xd)]
+        public virtual extern short PrintType
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0xe)]
+        public virtual extern bool UseDefaultPenWidth
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0xf)]
+        public virtual extern bool UseDefaultPrint
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0x10)]
+        public virtual extern bool ShowHyperlink
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0x11)]
+        public virtual extern bool OpenZoomextend
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0x12)]
+        public virtual extern bool BlackAndWhite
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0x13)]
+        public virtual extern int ExtractBlocksCount
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0x14)]
+        public virtual extern int CurBlockValuesCount
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0x15)]
+        public virtual extern string CurBlkName
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(0x16)]
+        public virtual extern short PrintLandscape
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0x17)]
+        public virtual extern bool PrintMarkup
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0x18)]
+        public virtual extern bool FillTrueTypeFont
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0x19)]
+        public virtual extern int SelectEntCount
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0x1a)]
+        public virtual extern short ShowWB
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0x1b)]
+        public virtual extern short TypeOfLWDISPLAY
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0x1c)]
+        public virtual extern bool ShowhyperlinkTip
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(0x60)]
+        public virtual extern string defaultFontFile
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(0x65)]
+        public virtual extern string DynBlockhands
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(0x66)]
+        public virtual extern string DynPositions
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        public virtual extern event _DDwgViewXEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event _DDwgViewXEvents_MouseUpEventHandler MouseUp;
         /// <summary>
         /// DispId -552 is the standard OLE DISPID_ABOUTBOX, so containers can show this dialog
         /// without knowing the control.
@@ -76,6 +338,14 @@ namespace DWGVIEWXLib
         public virtual extern string get_CurBlkValueByIndex(short nIndex);
         [SpecialName, MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x3e)]
         public virtual extern void set_CurBlkValueByIndex(short nIndex, [MarshalAs(UnmanagedType.BStr)] string p1);
+        /// <summary>
+        /// The tag half of the same indexed pairs, sharing DispId 0x3d between getter and setter.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, DispId(0x3d)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_CurBlkTagByIndex(short nIndex);
+        [SpecialName, MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x3d)]
+        public virtual extern void set_CurBlkTagByIndex(short nIndex, [MarshalAs(UnmanagedType.BStr)] string p1);
         /// <summary>
         /// vData is marshalled as a VARIANT, so the control receives whatever variant type the
         /// managed object maps to.

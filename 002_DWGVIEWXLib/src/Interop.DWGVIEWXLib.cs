@@ -15,6 +15,72 @@ namespace DWGVIEWXLib
     [ComImport]
     public interface _DDwgViewX
     {
+        /// <summary>
+        /// The control's properties come first, as in the type library. Each is a get/put pair
+        /// under one DispId, and strings cross as BSTRs.
+        /// </summary>
+        [DispId(1)]
+        string DrawingFile { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(2)]
+        string FontPath { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(3)]
+        bool ShowToobar { get; [param: In] set; }
+        [DispId(4)]
+        bool EnableContextMenu { get; [param: In] set; }
+        [DispId(5)]
+        bool ShowLayoutBar { get; [param: In] set; }
+        [DispId(6)]
+        short Background { get; [param: In] set; }
+        [DispId(7)]
+        bool bExposeMouseEvent { get; [param: In] set; }
+        [DispId(8)]
+        bool bRealTimePan { get; [param: In] set; }
+        [DispId(9)]
+        bool PrintNoWindow { get; [param: In] set; }
+        [DispId(0xa)]
+        bool PrintBlackAndWhite { get; [param: In] set; }
+        [DispId(0xb)]
+        double PrintScale { get; [param: In] set; }
+        [DispId(0xc)]
+        short PrintScaleType { get; [param: In] set; }
+        [DispId(0xd)]
+        short PrintType { get; [param: In] set; }
+        [DispId(0xe)]
+        bool UseDefaultPenWidth { get; [param: In] set; }
+        [DispId(0xf)]
+        bool UseDefaultPrint { get; [param: In] set; }
+        [DispId(0x10)]
+        bool ShowHyperlink { get; [param: In] set; }
+        [DispId(0x11)]
+        bool OpenZoomextend { get; [param: In] set; }
+        [DispId(0x12)]
+        bool BlackAndWhite { get; [param: In] set; }
+        [DispId(0x13)]
+        int ExtractBlocksCount { get; [param: In] set; }
+        [DispId(0x14)]
+        int CurBlockValuesCount { get; [param: In] set; }
+        [DispId(0x15)]
+        string CurBlkName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x16)]
+        short PrintLandscape { get; [param: In] set; }
+        [DispId(0x17)]
+        bool PrintMarkup { get; [param: In] set; }
+        [DispId(0x18)]
+        bool FillTrueTypeFont { get; [param: In] set; }
+        [DispId(0x19)]
+        int SelectEntCount { get; [param: In] set; }
+        [DispId(0x1a)]
+        short ShowWB { get; [param: In] set; }
+        [DispId(0x1b)]
+        short TypeOfLWDISPLAY { get; [param: In] set; }
+        [DispId(0x1c)]
+        bool ShowhyperlinkTip { get; [param: In] set; }
+        [DispId(0x60)]
+        string defaultFontFile { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x65)]
+        string DynBlockhands { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x66)]
+        string DynPositions { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0x1d)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetDwgFile([In, MarshalAs(UnmanagedType.BStr)] string szFileName);
@@ -125,6 +191,19 @@ namespace DWGVIEWXLib
         [DispId(60)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         short GetCurBlockDataValuebyIndex([In] short nValueIndex, [In, MarshalAs(UnmanagedType.BStr), Out] ref string szTag, [In, MarshalAs(UnmanagedType.BStr), Out] ref string szValue);
+        /// <summary>
+        /// The tag half of the current block's indexed pairs, under DispId 0x3d, the one id left
+        /// between GetCurBlockDataValuebyIndex (60) and CurBlkValueByIndex (0x3e).
+        /// </summary>
+        [DispId(0x3d)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_CurBlkTagByIndex([In] short nIndex);
+        [DispId(0x3d)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void set_CurBlkTagByIndex([In] short nIndex, [In, MarshalAs(UnmanagedType.BStr)] string p1);
         /// <summary>
         /// The getter and setter share DispId 0x3e because COM exposes them as one indexed
         /// property. Both need SpecialName so the pair is treated as property accessors rather than
@@ -275,9 +354,8 @@ namespace DWGVIEWXLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         short SaveTo([In, MarshalAs(UnmanagedType.BStr)] string szDWGFile);
         /// <summary>
-        /// DispId 0x60 is not used in this interface; the numbering goes straight from 0x5f to
-        /// 0x61. Adding a member with 0x60 would bind it to whatever the control exposes under that
-        /// id.
+        /// DispId 0x60 belongs to the defaultFontFile property above, so the methods go straight
+        /// from 0x5f to 0x61. Adding another member with 0x60 would bind it to that property.
         /// </summary>
         [DispId(0x61)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -306,6 +384,25 @@ namespace DWGVIEWXLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(-607)]
         void MouseUp([In] short Button, [In] short Shift, [In, ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [In, ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+    }
+
+    /// <summary>
+    /// The coclass interface: what lets a caller write new DwgViewX(), which creates a
+    /// DwgViewXClass.
+    /// </summary>
+    [ComImport, Guid("449C447A-59ED-464F-B9B6-CE4F3CC42E11"), CoClass(typeof(DwgViewXClass))]
+    public interface DwgViewX : _DDwgViewX, _DDwgViewXEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// Managed form of the _DDwgViewXEvents source interface: one event for each sink method.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    public interface _DDwgViewXEvents_Event
+    {
+        event _DDwgViewXEvents_MouseDownEventHandler MouseDown;
+        event _DDwgViewXEvents_MouseUpEventHandler MouseUp;
     }
 
     /// <summary>
