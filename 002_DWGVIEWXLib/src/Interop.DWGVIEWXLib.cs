@@ -1,7 +1,9 @@
 namespace DWGVIEWXLib
 {
     using System;
+    using System.Collections.Generic;
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
     using System.Runtime.CompilerServices;
 
     /// <summary>
@@ -396,13 +398,101 @@ namespace DWGVIEWXLib
     }
 
     /// <summary>
-    /// Managed form of the _DDwgViewXEvents source interface: one event for each sink method.
+    /// Managed form of the _DDwgViewXEvents source interface: one event for each sink method. The
+    /// runtime hands a subscription on a DwgViewX to the provider named here.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComEventInterface(typeof(_DDwgViewXEvents), typeof(_DDwgViewXEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface _DDwgViewXEvents_Event
     {
         event _DDwgViewXEvents_MouseDownEventHandler MouseDown;
         event _DDwgViewXEvents_MouseUpEventHandler MouseUp;
+    }
+
+    /// <summary>
+    /// Connects the events of _DDwgViewXEvents_Event to the control: each handler added gets a sink
+    /// helper of its own, advised to the control's connection point for _DDwgViewXEvents, and
+    /// removing the handler unadvises that helper again.
+    /// </summary>
+    internal sealed class _DDwgViewXEvents_EventProvider : _DDwgViewXEvents_Event, IDisposable
+    {
+        private readonly IConnectionPointContainer m_ConnectionPointContainer;
+        private readonly List<_DDwgViewXEvents_SinkHelper> m_aEventSinkHelpers = new List<_DDwgViewXEvents_SinkHelper>();
+        private IConnectionPoint m_ConnectionPoint;
+
+        public _DDwgViewXEvents_EventProvider(object obj)
+        {
+            m_ConnectionPointContainer = (IConnectionPointContainer)obj;
+        }
+
+        private void Advise(_DDwgViewXEvents_SinkHelper helper)
+        {
+            if (m_ConnectionPoint == null)
+            {
+                Guid riid = typeof(_DDwgViewXEvents).GUID;
+                m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
+            }
+            m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+            m_aEventSinkHelpers.Add(helper);
+        }
+
+        private void Unadvise(Predicate<_DDwgViewXEvents_SinkHelper> holdsHandler)
+        {
+            _DDwgViewXEvents_SinkHelper helper = m_aEventSinkHelpers.Find(holdsHandler);
+            if (helper != null)
+            {
+                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                m_aEventSinkHelpers.Remove(helper);
+            }
+        }
+
+        public event _DDwgViewXEvents_MouseDownEventHandler MouseDown
+        {
+            add { Advise(new _DDwgViewXEvents_SinkHelper { m_MouseDownDelegate = value }); }
+            remove { Unadvise(helper => helper.m_MouseDownDelegate == value); }
+        }
+
+        public event _DDwgViewXEvents_MouseUpEventHandler MouseUp
+        {
+            add { Advise(new _DDwgViewXEvents_SinkHelper { m_MouseUpDelegate = value }); }
+            remove { Unadvise(helper => helper.m_MouseUpDelegate == value); }
+        }
+
+        public void Dispose()
+        {
+            foreach (_DDwgViewXEvents_SinkHelper helper in m_aEventSinkHelpers)
+            {
+                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+            m_aEventSinkHelpers.Clear();
+        }
+    }
+
+    /// <summary>
+    /// The sink that the control calls: it holds one handler, of MouseDown or of MouseUp, and
+    /// passes the four arguments on to it.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    internal sealed class _DDwgViewXEvents_SinkHelper : _DDwgViewXEvents
+    {
+        public _DDwgViewXEvents_MouseDownEventHandler m_MouseDownDelegate;
+        public _DDwgViewXEvents_MouseUpEventHandler m_MouseUpDelegate;
+        public int m_dwCookie;
+
+        public void MouseDown(short Button, short Shift, int x, int y)
+        {
+            if (m_MouseDownDelegate != null)
+            {
+                m_MouseDownDelegate(Button, Shift, x, y);
+            }
+        }
+
+        public void MouseUp(short Button, short Shift, int x, int y)
+        {
+            if (m_MouseUpDelegate != null)
+            {
+                m_MouseUpDelegate(Button, Shift, x, y);
+            }
+        }
     }
 
     /// <summary>
