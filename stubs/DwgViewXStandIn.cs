@@ -128,11 +128,14 @@ namespace DwgViewXStubs
         public string GetBlkVal(string szBlkName, string szTag)
         {
             this.Log("GetBlkVal", szBlkName, szTag);
-            foreach (KeyValuePair<short, string> tag in this.tags)
+            if (szBlkName == this.CurBlkName)
             {
-                if (szBlkName == this.CurBlkName && tag.Value == szTag)
+                foreach (KeyValuePair<short, string> tag in this.tags)
                 {
-                    return this.values[tag.Key];
+                    if (tag.Value == szTag)
+                    {
+                        return this.values[tag.Key];
+                    }
                 }
             }
             return "";
