@@ -23,6 +23,7 @@ public class EventProviderTests
         Assert.Equal(new[] { "down 1 2 30 40", "up 1 2 30 40" }, got);
 
         got.Clear();
+        events.MouseDown -= null; // removes nothing, as for any C# event: the MouseUp handler stays
         events.MouseDown -= down;
         control.PressMouse(2, 0, 5, 6);
         Assert.Equal(new[] { "up 2 0 5 6" }, got);

@@ -448,13 +448,13 @@ namespace DWGVIEWXLib
         public event _DDwgViewXEvents_MouseDownEventHandler MouseDown
         {
             add { Advise(new _DDwgViewXEvents_SinkHelper { m_MouseDownDelegate = value }); }
-            remove { Unadvise(helper => helper.m_MouseDownDelegate == value); }
+            remove { Unadvise(helper => value != null && helper.m_MouseDownDelegate == value); }
         }
 
         public event _DDwgViewXEvents_MouseUpEventHandler MouseUp
         {
             add { Advise(new _DDwgViewXEvents_SinkHelper { m_MouseUpDelegate = value }); }
-            remove { Unadvise(helper => helper.m_MouseUpDelegate == value); }
+            remove { Unadvise(helper => value != null && helper.m_MouseUpDelegate == value); }
         }
 
         public void Dispose()
