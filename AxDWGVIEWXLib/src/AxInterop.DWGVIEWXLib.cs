@@ -866,8 +866,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExtractBlockAttByWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.ExtractBlockAttByWindow();
-            return returnValue;
+            return this.ocx.ExtractBlockAttByWindow();
         }
         
         /// <summary>
@@ -894,8 +893,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurBlockDataValuebyIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.GetCurBlockDataValuebyIndex(nValueIndex, ref szTag, ref szValue);
-            return returnValue;
+            return this.ocx.GetCurBlockDataValuebyIndex(nValueIndex, ref szTag, ref szValue);
         }
         
         /// <summary>
@@ -908,8 +906,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CurBlkTagByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.get_CurBlkTagByIndex(nIndex);
-            return returnValue;
+            return this.ocx.get_CurBlkTagByIndex(nIndex);
         }
         
         /// <summary>
@@ -933,8 +930,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CurBlkValueByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.get_CurBlkValueByIndex(nIndex);
-            return returnValue;
+            return this.ocx.get_CurBlkValueByIndex(nIndex);
         }
         
         /// <summary>
@@ -999,8 +995,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHandleByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetHandleByIndex(nIndex);
-            return returnValue;
+            return this.ocx.GetHandleByIndex(nIndex);
         }
         
         public virtual void SelectEntityEnd()
@@ -1049,8 +1044,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AppendSelectedEnt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.AppendSelectedEnt(entHandle);
-            return returnValue;
+            return this.ocx.AppendSelectedEnt(entHandle);
         }
         
         /// <summary>
@@ -1063,8 +1057,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetViewArea", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.SetViewArea(dFirX, dFirY, dFirZ, dSecX, dSecY, dSecZ);
-            return returnValue;
+            return this.ocx.SetViewArea(dFirX, dFirY, dFirZ, dSecX, dSecY, dSecZ);
         }
         
         /// <summary>
@@ -1090,8 +1083,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadFileBuffer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.ReadFileBuffer(ref pBuffer, nFileSize);
-            return returnValue;
+            return this.ocx.ReadFileBuffer(ref pBuffer, nFileSize);
         }
         
         /// <summary>
@@ -1104,8 +1096,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InputArray", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.InputArray(vData);
-            return returnValue;
+            return this.ocx.InputArray(vData);
         }
         
         /// <summary>
@@ -1118,8 +1109,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InputArray2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.InputArray2(vData, nFileSize);
-            return returnValue;
+            return this.ocx.InputArray2(vData, nFileSize);
         }
         
         /// <summary>
@@ -1150,8 +1140,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBlkVal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetBlkVal(szBlkName, szTag);
-            return returnValue;
+            return this.ocx.GetBlkVal(szBlkName, szTag);
         }
         
         /// <summary>
@@ -1164,8 +1153,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMetaData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetMetaData(szFiled);
-            return returnValue;
+            return this.ocx.GetMetaData(szFiled);
         }
         
         public virtual System.Int16 SetMetaData(string szField, string szValue)
@@ -1174,8 +1162,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetMetaData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.SetMetaData(szField, szValue);
-            return returnValue;
+            return this.ocx.SetMetaData(szField, szValue);
         }
         
         /// <summary>
@@ -1200,8 +1187,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PreLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.PreLayout();
-            return returnValue;
+            return this.ocx.PreLayout();
         }
         
         public virtual System.Int16 NextLayout()
@@ -1210,8 +1196,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NextLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.NextLayout();
-            return returnValue;
+            return this.ocx.NextLayout();
         }
         
         public virtual System.Int16 SetLayout(string szLayout)
@@ -1220,8 +1205,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.SetLayout(szLayout);
-            return returnValue;
+            return this.ocx.SetLayout(szLayout);
         }
         
         public virtual System.Int16 SetZonenrValue(string szValue)
@@ -1230,8 +1214,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetZonenrValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.SetZonenrValue(szValue);
-            return returnValue;
+            return this.ocx.SetZonenrValue(szValue);
         }
         
         /// <summary>
@@ -1244,8 +1227,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPrintMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.SetPrintMark(szPrintMark, nMarkPostion, dMargin);
-            return returnValue;
+            return this.ocx.SetPrintMark(szPrintMark, nMarkPostion, dMargin);
         }
         
         /// <summary>
@@ -1258,8 +1240,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveViewToImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.SaveViewToImage(pageWidth, pageHeight, szImageFile);
-            return returnValue;
+            return this.ocx.SaveViewToImage(pageWidth, pageHeight, szImageFile);
         }
         
         public virtual System.Int16 FindText()
@@ -1268,8 +1249,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.FindText();
-            return returnValue;
+            return this.ocx.FindText();
         }
         
         /// <summary>
@@ -1282,8 +1262,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadFileBuffer2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.ReadFileBuffer2(ref pBuffer, nFileSize);
-            return returnValue;
+            return this.ocx.ReadFileBuffer2(ref pBuffer, nFileSize);
         }
         
         public virtual System.Int16 ShowMarkup(bool show)
@@ -1292,8 +1271,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowMarkup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.ShowMarkup(show);
-            return returnValue;
+            return this.ocx.ShowMarkup(show);
         }
         
         /// <summary>
@@ -1306,8 +1284,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SavetoDXF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.SavetoDXF(nOutVersion, szDXFFile);
-            return returnValue;
+            return this.ocx.SavetoDXF(nOutVersion, szDXFFile);
         }
         
         public virtual System.Int16 ListDim()
@@ -1316,8 +1293,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ListDim", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.ListDim();
-            return returnValue;
+            return this.ocx.ListDim();
         }
         
         /// <summary>
@@ -1330,8 +1306,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertDWGFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.InsertDWGFile(szDWGFile, dx, dy, dz, dscale);
-            return returnValue;
+            return this.ocx.InsertDWGFile(szDWGFile, dx, dy, dz, dscale);
         }
         
         public virtual System.Int16 RemoveMarkInsert()
@@ -1340,8 +1315,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RemoveMarkInsert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.RemoveMarkInsert();
-            return returnValue;
+            return this.ocx.RemoveMarkInsert();
         }
         
         /// <summary>
@@ -1354,8 +1328,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveTo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.SaveTo(szDWGFile);
-            return returnValue;
+            return this.ocx.SaveTo(szDWGFile);
         }
         
         public virtual void EditDynBlk()
@@ -1377,8 +1350,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EditDynBlkByHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.EditDynBlkByHandle(szHandle);
-            return returnValue;
+            return this.ocx.EditDynBlkByHandle(szHandle);
         }
         
         public virtual void ListAllDynBlks()
@@ -1396,8 +1368,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadDynBlksInDrawing", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 returnValue = this.ocx.LoadDynBlksInDrawing(szDWGFile, szDynBlksHandle);
-            return returnValue;
+            return this.ocx.LoadDynBlksInDrawing(szDWGFile, szDynBlksHandle);
         }
         
         /// <summary>
@@ -1524,8 +1495,7 @@ namespace AxDWGVIEWXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastError", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetLastError();
-            return returnValue;
+            return this.ocx.GetLastError();
         }
         
         public virtual void PrintA()
@@ -1788,14 +1758,12 @@ namespace AxDWGVIEWXLib
         
         public virtual void MouseDown(short button, short shift, int x, int y)
         {
-            _DDwgViewXEvents_MouseDownEvent mousedownEvent = new _DDwgViewXEvents_MouseDownEvent(button, shift, x, y);
-            this.parent.RaiseOnMouseDownEvent(this.parent, mousedownEvent);
+            this.parent.RaiseOnMouseDownEvent(this.parent, new _DDwgViewXEvents_MouseDownEvent(button, shift, x, y));
         }
         
         public virtual void MouseUp(short button, short shift, int x, int y)
         {
-            _DDwgViewXEvents_MouseUpEvent mouseupEvent = new _DDwgViewXEvents_MouseUpEvent(button, shift, x, y);
-            this.parent.RaiseOnMouseUpEvent(this.parent, mouseupEvent);
+            this.parent.RaiseOnMouseUpEvent(this.parent, new _DDwgViewXEvents_MouseUpEvent(button, shift, x, y));
         }
     }
 }
