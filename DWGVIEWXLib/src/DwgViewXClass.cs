@@ -306,7 +306,7 @@ namespace DWGVIEWXLib
         /// szTag and szValue are passed by ref as BSTRs, so the control can replace both strings;
         /// read them only after the call returns.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(60)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x3c)]
         public virtual extern short GetCurBlockDataValuebyIndex(short nValueIndex, [MarshalAs(UnmanagedType.BStr)] ref string szTag, [MarshalAs(UnmanagedType.BStr)] ref string szValue);
         /// <summary>
         /// Returns text from the control as a BSTR; many calls here return a short status and give
@@ -364,7 +364,7 @@ namespace DWGVIEWXLib
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x5d)]
         public virtual extern short InsertDWGFile([MarshalAs(UnmanagedType.BStr)] string szDWGFile, float dx, float dy, float dz, float dscale);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(100)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x64)]
         public virtual extern short LoadDynBlksInDrawing([MarshalAs(UnmanagedType.BStr)] string szDWGFile, [MarshalAs(UnmanagedType.BStr)] string szDynBlksHandle);
         [DispId(0x2e), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void LoadMarkupFile([MarshalAs(UnmanagedType.BStr)] string szMarkupFile);

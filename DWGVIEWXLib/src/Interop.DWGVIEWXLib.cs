@@ -151,12 +151,7 @@ namespace DWGVIEWXLib
         [DispId(0x31)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Area();
-        /// <summary>
-        /// The DispIds are written in decimal here and at 60 and 90 but in hex elsewhere. The
-        /// values are still consecutive with their neighbours: 50 is 0x32, 60 is 0x3c and 90 is
-        /// 0x5a.
-        /// </summary>
-        [DispId(50)]
+        [DispId(0x32)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void MarkerRedLine();
         [DispId(0x33)]
@@ -190,12 +185,12 @@ namespace DWGVIEWXLib
         /// szTag and szValue are in/out BSTRs, so the native side may free and replace the strings
         /// passed in. Callers should read the results from these variables after the call.
         /// </summary>
-        [DispId(60)]
+        [DispId(0x3c)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         short GetCurBlockDataValuebyIndex([In] short nValueIndex, [In, MarshalAs(UnmanagedType.BStr), Out] ref string szTag, [In, MarshalAs(UnmanagedType.BStr), Out] ref string szValue);
         /// <summary>
         /// The tag half of the current block's indexed pairs, under DispId 0x3d, the one id left
-        /// between GetCurBlockDataValuebyIndex (60) and CurBlkValueByIndex (0x3e).
+        /// between GetCurBlockDataValuebyIndex (0x3c) and CurBlkValueByIndex (0x3e).
         /// </summary>
         [DispId(0x3d)]
         [SpecialName]
@@ -337,7 +332,7 @@ namespace DWGVIEWXLib
         [DispId(0x59)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         short ReadFileBuffer2(ref sbyte pBuffer, [In] int nFileSize);
-        [DispId(90)]
+        [DispId(0x5a)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         short ShowMarkup([In] bool Show);
         [DispId(0x5b)]
