@@ -1,10 +1,7 @@
 namespace DWGVIEWXLib
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// COM coclass for the viewer control; calls are dispatched by the DispId on each member, so a
